@@ -1,0 +1,6 @@
+namespace WpfApplication1
+{
+    public partial class App
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace WpfApplication1
+{
+    public partial class MainWindow
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+    }
+}
